@@ -117,7 +117,7 @@ namespace main
             // Start is enabled only after a non-empty path has been assigned. Assigning the path
             // does not by itself start watching once raising has been turned off.
             if (Operators.CompareString(FS.Path, "", false) != 0)
-                Button2.Enabled |= true;
+                Button2.Enabled = true;
         }
 
         private void Button2_Click(object sender, System.EventArgs e)
@@ -305,7 +305,7 @@ namespace main
                     this.Opacity = j / 100.0d;
                     this.Refresh();
                     System.Threading.Thread.Sleep(50);
-                    j = j + -10;
+                    j = j - 10;
                 } while (j >= 10);
             }
             // Opacity is held in the range 0 to 1, so this value leaves the form fully opaque
@@ -358,7 +358,7 @@ namespace main
             // The same rules apply as for the first task: the second watcher has its own path, its
             // own buttons and its own status label.
             if (Operators.CompareString(FileSystemWatcher2.Path, "", false) != 0)
-                Button8.Enabled |= true;
+                Button8.Enabled = true;
         }
 
         private void Button8_Click(object sender, System.EventArgs e)
