@@ -134,7 +134,7 @@ namespace main
         {
             // The designer sets SynchronizingObject to this form, so this handler runs on the UI
             // thread and may touch the list and RT directly.
-            ListBox2.Items.Add(("时间： " + Conversions.ToString(My.MyProject.Computer.Clock.LocalTime) + "  " + e.Name + " 动作：创建   路径: " + e.FullPath));
+            ListBox2.Items.Add("时间： " + Conversions.ToString(My.MyProject.Computer.Clock.LocalTime) + "  " + e.Name + " 动作：创建   路径: " + e.FullPath);
             // RT is one log shared by both tasks, so entries from the second watcher are appended
             // next to those of the first. Either export button therefore writes every entry
             // collected so far.
@@ -145,19 +145,19 @@ namespace main
         {
             // FS raises events on the UI thread through SynchronizingObject. Each entry takes the
             // time at which the handler runs, which may be later than the change itself.
-            ListBox1.Items.Add(("时间： " + Conversions.ToString(My.MyProject.Computer.Clock.LocalTime) + "  " + e.Name + " 动作：创建   路径: " + e.FullPath));
+            ListBox1.Items.Add("时间： " + Conversions.ToString(My.MyProject.Computer.Clock.LocalTime) + "  " + e.Name + " 动作：创建   路径: " + e.FullPath);
             RT.Text = RT.Text + "\r\n时间： " + Conversions.ToString(My.MyProject.Computer.Clock.LocalTime) + "  " + e.Name + " 动作：创建  路径: " + e.FullPath;
         }
 
         private void FileSystemWatcher2_Deleted(object sender, System.IO.FileSystemEventArgs e)
         {
-            ListBox2.Items.Add(("时间： " + Conversions.ToString(My.MyProject.Computer.Clock.LocalTime) + " " + e.Name + " 动作：删除   路径：" + e.FullPath));
+            ListBox2.Items.Add("时间： " + Conversions.ToString(My.MyProject.Computer.Clock.LocalTime) + " " + e.Name + " 动作：删除   路径：" + e.FullPath);
             RT.Text = RT.Text + "\r\n时间： " + Conversions.ToString(My.MyProject.Computer.Clock.LocalTime) + " " + e.Name + " 动作：删除   路径：" + e.FullPath;
         }
 
         private void FS_Deleted(object sender, System.IO.FileSystemEventArgs e)
         {
-            ListBox1.Items.Add(("时间： " + Conversions.ToString(My.MyProject.Computer.Clock.LocalTime) + " " + e.Name + " 动作：删除   路径：" + e.FullPath));
+            ListBox1.Items.Add("时间： " + Conversions.ToString(My.MyProject.Computer.Clock.LocalTime) + " " + e.Name + " 动作：删除   路径：" + e.FullPath);
             RT.Text = RT.Text + "\r\n时间： " + Conversions.ToString(My.MyProject.Computer.Clock.LocalTime) + " " + e.Name + " 动作：删除   路径：" + e.FullPath;
         }
 
@@ -165,13 +165,13 @@ namespace main
         {
             // Rename entries show the old and new names relative to the watched root, not full
             // paths.
-            ListBox2.Items.Add(("时间： " + Conversions.ToString(My.MyProject.Computer.Clock.LocalTime) + "  " + e.OldName + "  动作：更名:  " + e.Name));
+            ListBox2.Items.Add("时间： " + Conversions.ToString(My.MyProject.Computer.Clock.LocalTime) + "  " + e.OldName + "  动作：更名:  " + e.Name);
             RT.Text = RT.Text + "\r\n时间： " + Conversions.ToString(My.MyProject.Computer.Clock.LocalTime) + "  " + e.OldName + "  动作：更名: " + e.Name;
         }
 
         private void FS_Renamed(object sender, System.IO.RenamedEventArgs e)
         {
-            ListBox1.Items.Add(("时间： " + Conversions.ToString(My.MyProject.Computer.Clock.LocalTime) + "  " + e.OldName + "  动作：更名:  " + e.Name));
+            ListBox1.Items.Add("时间： " + Conversions.ToString(My.MyProject.Computer.Clock.LocalTime) + "  " + e.OldName + "  动作：更名:  " + e.Name);
             RT.Text = RT.Text + "\r\n时间： " + Conversions.ToString(My.MyProject.Computer.Clock.LocalTime) + "  " + e.OldName + "  动作：更名: " + e.Name;
         }
 
