@@ -224,14 +224,11 @@ namespace main
         {
             if (IsFormBeingDragged)
             {
-                System.Drawing.Point temp = new System.Drawing.Point();
                 // The form moves by how far the cursor has travelled since the button was pressed.
                 // For example, a press at X 100 and a move to X 130 shift the form 30 pixels to
                 // the right. The checked arithmetic throws on int overflow.
-                temp.X = checked(this.Location.X + (e.X - MouseDownX));
-                temp.Y = checked(this.Location.Y + (e.Y - MouseDownY));
-                this.Location = temp;
-                temp = new System.Drawing.Point();
+                this.Location = new System.Drawing.Point(checked(this.Location.X + (e.X - MouseDownX)),
+                                                         checked(this.Location.Y + (e.Y - MouseDownY)));
             }
         }
 
