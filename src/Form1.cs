@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Collections.Generic;
 using System.Drawing;
 using System.Diagnostics;
 using System.Windows.Forms;
@@ -20,9 +19,6 @@ namespace main
             MouseUp += Form1_MouseUp;
             MouseMove += Form1_MouseMove;
             Load += Form1_Load;
-            // Each instance registers a weak reference in the shared list under a lock, so
-            // instances can be tracked without being kept alive.
-            lock (__ENCList) __ENCList.Add(new WeakReference(this));
             IsFormBeingDragged = false;
             // The skin object must exist before InitializeComponent and before Load calls Attach
             // on it.
@@ -96,7 +92,6 @@ namespace main
         private System.IO.FileSystemWatcher _FileSystemWatcher2;
 
         private System.Windows.Forms.FolderBrowserDialog _FolderBrowserDialog2;
-        private static List<WeakReference> __ENCList = new List<WeakReference>();
 
 
 
