@@ -268,7 +268,7 @@ namespace main
         public void FormFade(object FType)
         {
             int i, j;
-            // FType is compared as text without regard to case. Any value other than "in" or "out"
+            // FType is compared as text, case-sensitively. Any value other than "in" or "out"
             // skips the fade and only sets the final opacity.
             if (Operators.ConditionalCompareObjectEqual(FType, "in", false))
             {
